@@ -1,4 +1,4 @@
-// Stand-in for the part of Revit's API that src/ calls; it prints each tab, panel and button made.
+// Stand-in for the Revit API that src/ calls; prints each tab, panel and button made.
 using System;
 
 namespace Autodesk.Revit.UI
@@ -29,5 +29,11 @@ namespace Autodesk.Revit.UI
     public record PushButtonData(string Name, string Text, string AssemblyName, string ClassName)
     {
         public string ToolTip { get; set; }
+        public object LargeImage { get; set; }
     }
+}
+
+namespace System.Windows.Media.Imaging
+{
+    public record BitmapImage(Uri UriSource);
 }

@@ -3,7 +3,7 @@ namespace LorvaTix.Core.Resources.Files
     public static class Tooltips
     {
         public const string Register = "Register LorvaTix.";
-        public const string About = "Show what LorvaTix is.";
+        public const string About = "About LorvaTix.";
         public const string Help = "Open the help.";
         public const string Duct = "Bend a duct.";
         public const string Pipe = "Bend a pipe.";
